@@ -8,13 +8,10 @@ namespace Zadatak4
     {
         static void Main(string[] args)
         {
-            GeometrijskiLik krug, pravokutnik;
-            pravokutnik = new Pravokutnik("red", 12, 8);
-            krug = new Krug("blue", 3);
             IList<GeometrijskiLik> geometrijski = new List<GeometrijskiLik>()
             {
-                krug,
-                pravokutnik,
+                new Krug("blue", 3),
+                new Pravokutnik("red", 12, 8),
                 new Trokut("green", 3, 4, 5),
             };
             foreach (var lik in geometrijski)
